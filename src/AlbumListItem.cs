@@ -18,6 +18,16 @@ internal sealed class AlbumListItem
         this.description = album.Description;
     }
 
+    public string GetUrl()
+    {
+        return url;
+    }
+
+    public string GetDescription()
+    {
+        return description;
+    }
+
     /// <summary>
     /// The list shows the prepared text, so the description never appears in the list.
     /// </summary>

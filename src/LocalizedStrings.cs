@@ -14,4 +14,355 @@ internal sealed class LocalizedStrings {
     private static global::System.Resources.ResourceManager resourceMan;
     
     private static global::System.Globalization.CultureInfo resourceCulture;
+    
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
+    internal LocalizedStrings() {
+    }
+    
+    /// <summary>
+    ///   Returns the cached ResourceManager instance used by this class.
+    /// </summary>
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    internal static global::System.Resources.ResourceManager ResourceManager {
+        get {
+            if (object.ReferenceEquals(resourceMan, null)) {
+                global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("LocalizedStrings", typeof(LocalizedStrings).Assembly);
+                resourceMan = temp;
+            }
+            return resourceMan;
+        }
+    }
+    
+    /// <summary>
+    ///   Overrides the current thread's CurrentUICulture property for all
+    ///   resource lookups using this strongly typed resource class.
+    /// </summary>
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    internal static global::System.Globalization.CultureInfo Culture {
+        get {
+            return resourceCulture;
+        }
+        set {
+            resourceCulture = value;
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up the word that follows an album's photo count.
+    /// </summary>
+    internal static string he() {
+        return ResourceManager.GetString("PhotosSuffix", resourceCulture);
+    }
+    
+    internal static string WindowTitle {
+        get {
+            return ResourceManager.GetString("WindowTitle", resourceCulture);
+        }
+    }
+    
+    internal static string RefreshMenuItem {
+        get {
+            return ResourceManager.GetString("RefreshMenuItem", resourceCulture);
+        }
+    }
+    
+    internal static string SizeFormat {
+        get {
+            return ResourceManager.GetString("SizeFormat", resourceCulture);
+        }
+    }
+    
+    internal static string NextChangeAtStartup {
+        get {
+            return ResourceManager.GetString("NextChangeAtStartup", resourceCulture);
+        }
+    }
+    
+    internal static string NoWallpaper {
+        get {
+            return ResourceManager.GetString("NoWallpaper", resourceCulture);
+        }
+    }
+    
+    internal static string UpdateAvailable {
+        get {
+            return ResourceManager.GetString("UpdateAvailable", resourceCulture);
+        }
+    }
+    
+    internal static string UpdateFailed {
+        get {
+            return ResourceManager.GetString("UpdateFailed", resourceCulture);
+        }
+    }
+    
+    internal static string AlbumsFailed {
+        get {
+            return ResourceManager.GetString("AlbumsFailed", resourceCulture);
+        }
+    }
+    
+    internal static string FolderDescription {
+        get {
+            return ResourceManager.GetString("FolderDescription", resourceCulture);
+        }
+    }
+    
+    internal static string ChangeFailed {
+        get {
+            return ResourceManager.GetString("ChangeFailed", resourceCulture);
+        }
+    }
+    
+    internal static string CustomInterval {
+        get {
+            return ResourceManager.GetString("CustomInterval", resourceCulture);
+        }
+    }
+    
+    internal static string OkButton {
+        get {
+            return ResourceManager.GetString("OkButton", resourceCulture);
+        }
+    }
+    
+    internal static string CancelButton {
+        get {
+            return ResourceManager.GetString("CancelButton", resourceCulture);
+        }
+    }
+    
+    internal static string ApplyButton {
+        get {
+            return ResourceManager.GetString("ApplyButton", resourceCulture);
+        }
+    }
+    
+    internal static string BrowseButton {
+        get {
+            return ResourceManager.GetString("BrowseButton", resourceCulture);
+        }
+    }
+    
+    internal static string ChangeNowButton {
+        get {
+            return ResourceManager.GetString("ChangeNowButton", resourceCulture);
+        }
+    }
+    
+    internal static string RotateLeftButton {
+        get {
+            return ResourceManager.GetString("RotateLeftButton", resourceCulture);
+        }
+    }
+    
+    internal static string RotateRightButton {
+        get {
+            return ResourceManager.GetString("RotateRightButton", resourceCulture);
+        }
+    }
+    
+    internal static string ResolutionButton {
+        get {
+            return ResourceManager.GetString("ResolutionButton", resourceCulture);
+        }
+    }
+    
+    internal static string IgnoreButton {
+        get {
+            return ResourceManager.GetString("IgnoreButton", resourceCulture);
+        }
+    }
+    
+    internal static string IgnoreListButton {
+        get {
+            return ResourceManager.GetString("IgnoreListButton", resourceCulture);
+        }
+    }
+    
+    internal static string SignInButton {
+        get {
+            return ResourceManager.GetString("SignInButton", resourceCulture);
+        }
+    }
+    
+    internal static string LocalTab {
+        get {
+            return ResourceManager.GetString("LocalTab", resourceCulture);
+        }
+    }
+    
+    internal static string PicasaTab {
+        get {
+            return ResourceManager.GetString("PicasaTab", resourceCulture);
+        }
+    }
+    
+    internal static string PicturesGroup {
+        get {
+            return ResourceManager.GetString("PicturesGroup", resourceCulture);
+        }
+    }
+    
+    internal static string FolderLabel {
+        get {
+            return ResourceManager.GetString("FolderLabel", resourceCulture);
+        }
+    }
+    
+    internal static string RandomOrder {
+        get {
+            return ResourceManager.GetString("RandomOrder", resourceCulture);
+        }
+    }
+    
+    internal static string ConsecutiveOrder {
+        get {
+            return ResourceManager.GetString("ConsecutiveOrder", resourceCulture);
+        }
+    }
+    
+    internal static string IntervalGroup {
+        get {
+            return ResourceManager.GetString("IntervalGroup", resourceCulture);
+        }
+    }
+    
+    internal static string DayInterval {
+        get {
+            return ResourceManager.GetString("DayInterval", resourceCulture);
+        }
+    }
+    
+    internal static string WeekInterval {
+        get {
+            return ResourceManager.GetString("WeekInterval", resourceCulture);
+        }
+    }
+    
+    internal static string MonthInterval {
+        get {
+            return ResourceManager.GetString("MonthInterval", resourceCulture);
+        }
+    }
+    
+    internal static string StartupInterval {
+        get {
+            return ResourceManager.GetString("StartupInterval", resourceCulture);
+        }
+    }
+    
+    internal static string ScaleCheckBox {
+        get {
+            return ResourceManager.GetString("ScaleCheckBox", resourceCulture);
+        }
+    }
+    
+    internal static string MinimalResolutionGroup {
+        get {
+            return ResourceManager.GetString("MinimalResolutionGroup", resourceCulture);
+        }
+    }
+    
+    internal static string MinimalResolutionCheckBox {
+        get {
+            return ResourceManager.GetString("MinimalResolutionCheckBox", resourceCulture);
+        }
+    }
+    
+    internal static string CurrentGroup {
+        get {
+            return ResourceManager.GetString("CurrentGroup", resourceCulture);
+        }
+    }
+    
+    internal static string FileLabel {
+        get {
+            return ResourceManager.GetString("FileLabel", resourceCulture);
+        }
+    }
+    
+    internal static string SizeLabel {
+        get {
+            return ResourceManager.GetString("SizeLabel", resourceCulture);
+        }
+    }
+    
+    internal static string NextChangeLabel {
+        get {
+            return ResourceManager.GetString("NextChangeLabel", resourceCulture);
+        }
+    }
+    
+    internal static string PicasaOrderGroup {
+        get {
+            return ResourceManager.GetString("PicasaOrderGroup", resourceCulture);
+        }
+    }
+    
+    internal static string IgnoreListTitle {
+        get {
+            return ResourceManager.GetString("IgnoreListTitle", resourceCulture);
+        }
+    }
+    
+    internal static string RemoveButton {
+        get {
+            return ResourceManager.GetString("RemoveButton", resourceCulture);
+        }
+    }
+    
+    internal static string ResolutionTitle {
+        get {
+            return ResourceManager.GetString("ResolutionTitle", resourceCulture);
+        }
+    }
+    
+    internal static string ScreenResolutionCheckBox {
+        get {
+            return ResourceManager.GetString("ScreenResolutionCheckBox", resourceCulture);
+        }
+    }
+    
+    internal static string CustomIntervalTitle {
+        get {
+            return ResourceManager.GetString("CustomIntervalTitle", resourceCulture);
+        }
+    }
+    
+    internal static string DaysLabel {
+        get {
+            return ResourceManager.GetString("DaysLabel", resourceCulture);
+        }
+    }
+    
+    internal static string HoursLabel {
+        get {
+            return ResourceManager.GetString("HoursLabel", resourceCulture);
+        }
+    }
+    
+    internal static string MinutesLabel {
+        get {
+            return ResourceManager.GetString("MinutesLabel", resourceCulture);
+        }
+    }
+    
+    internal static string SecondsLabel {
+        get {
+            return ResourceManager.GetString("SecondsLabel", resourceCulture);
+        }
+    }
+    
+    internal static string SignInTitle {
+        get {
+            return ResourceManager.GetString("SignInTitle", resourceCulture);
+        }
+    }
+    
+    internal static string SignInHint {
+        get {
+            return ResourceManager.GetString("SignInHint", resourceCulture);
+        }
+    }
 }

@@ -28,6 +28,63 @@ public sealed partial class ResolutionForm
         };
 
     /// <summary>
+    /// The check box stands for the screen's own resolution; it starts checked when the given
+    /// resolution is the screen's or is not one of the list.
+    /// </summary>
+    public ResolutionForm(int width, int height)
+    {
+        this.InitializeComponent();
+        comboBox.Items.AddRange(resolutions.ToArray());
+        var current = new Resolution(width, height);
+        int index = resolutions.FindIndex(resolution => resolution.CompareTo(current) == 0);
+        comboBox.SelectedIndex = Math.Max(index, 0);
+        checkBox.Checked = index < 0 || current.CompareTo(new Resolution(SystemInformation.PrimaryMonitorSize)) == 0;
+    }
+
+    public int GetMinimalWidth()
+    {
+        return this.GetResolution().jy();
+    }
+
+    public int GetMinimalHeight()
+    {
+        return this.GetResolution().jz();
+    }
+
+    private Resolution GetResolution()
+    {
+        return checkBox.Checked ? new Resolution(SystemInformation.PrimaryMonitorSize) : (Resolution)comboBox.SelectedItem;
+    }
+
+    private void ScreenResolutionChanged(object sender, EventArgs e)
+    {
+        comboBox.Enabled = !checkBox.Checked;
+    }
+
+    private void InitializeComponent()
+    {
+        this.checkBox = new CheckBox();
+        this.comboBox = new ComboBox();
+        this.SuspendLayout();
+        this.checkBox.Location = new Point(12, 12);
+        this.checkBox.Size = new Size(260, 24);
+        this.checkBox.Text = LocalizedStrings.ScreenResolutionCheckBox;
+        this.checkBox.CheckedChanged += this.ScreenResolutionChanged;
+        this.comboBox.DropDownStyle = ComboBoxStyle.DropDownList;
+        this.comboBox.Location = new Point(12, 42);
+        this.comboBox.Size = new Size(260, 24);
+        this.ClientSize = new Size(284, 80);
+        this.Controls.Add(this.checkBox);
+        this.Controls.Add(this.comboBox);
+        this.FormBorderStyle = FormBorderStyle.FixedDialog;
+        this.MaximizeBox = false;
+        this.MinimizeBox = false;
+        this.StartPosition = FormStartPosition.CenterParent;
+        this.Text = LocalizedStrings.ResolutionTitle;
+        this.ResumeLayout(false);
+    }
+
+    /// <summary>
     /// Releases designer-created components along with the form.
     /// </summary>
     protected override void Dispose(bool disposing)
@@ -55,6 +112,16 @@ public sealed partial class ResolutionForm
         {
             width = size.Width;
             height = size.Height;
+        }
+
+        public int jy()
+        {
+            return width;
+        }
+
+        public int jz()
+        {
+            return height;
         }
 
         public override string ToString()

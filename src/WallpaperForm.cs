@@ -1,5 +1,11 @@
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Diagnostics;
+using System.Drawing;
+using System.Globalization;
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Serialization;
 using WallpapersSettings.LicensingService;
@@ -111,6 +117,364 @@ public sealed partial class WallpaperForm
         this.ft();
         this.lv();
         menuItem.Text = menuItemText;
+    }
+
+    /// <summary>
+    /// Fills the text fields from LocalizedStrings.
+    /// </summary>
+    private void fz()
+    {
+        windowTitle = LocalizedStrings.WindowTitle;
+        menuItemText = LocalizedStrings.RefreshMenuItem;
+        text1 = LocalizedStrings.SizeFormat;
+        text2 = LocalizedStrings.NextChangeAtStartup;
+        text3 = LocalizedStrings.NoWallpaper;
+        text4 = LocalizedStrings.UpdateAvailable;
+        text5 = LocalizedStrings.UpdateFailed;
+        text6 = LocalizedStrings.AlbumsFailed;
+        text7 = LocalizedStrings.FolderDescription;
+        text8 = LocalizedStrings.ChangeFailed;
+        text9 = LocalizedStrings.CustomInterval;
+    }
+
+    /// <summary>
+    /// Loads the settings file, when there is one, and shows the settings in the controls. The
+    /// custom span and the minimal size wait in number, value1 and value2 until they are applied.
+    /// </summary>
+    private void ft()
+    {
+        if (File.Exists(Configuration.SettingsFile))
+        {
+            configuration = Configuration.Load();
+        }
+        picasaWebClient.SetToken(configuration.PicasaToken);
+        textBox.Text = configuration.PicturesDirectory;
+        radioButton8.Checked = configuration.WallpaperSelection == ImageOrder.Random;
+        radioButton9.Checked = configuration.WallpaperSelection == ImageOrder.Consecutive;
+        radioButton6.Checked = configuration.PicasaSelection == ImageOrder.Random;
+        radioButton7.Checked = configuration.PicasaSelection == ImageOrder.Consecutive;
+        foreach (RadioButton button in groupBox3.Controls)
+        {
+            button.Checked = (UpdateInterval)button.Tag == configuration.Interval;
+        }
+        number = configuration.CustomInterval;
+        this.ShowCustomInterval();
+        checkBox2.Checked = configuration.ScaleWallpaper;
+        checkBox3.Checked = configuration.MinimalResolution;
+        value1 = configuration.MinimalWidth;
+        value2 = configuration.MinimalHeight;
+        this.FillAlbums();
+        this.ShowCurrentWallpaper();
+    }
+
+    /// <summary>
+    /// Starts the update check, the change of a Startup interval and the timer.
+    /// </summary>
+    private void lv()
+    {
+        licensingClient.GetWallpaperUpdaterVersionNewCompleted += this.UpdaterVersionCompleted;
+        licensingClient.GetWallpaperUpdaterVersionNewAsync(CultureInfo.CurrentUICulture.Name);
+        if (configuration.Interval == UpdateInterval.Startup)
+        {
+            this.ChangeWallpaper(true, false);
+        }
+        timer.Start();
+    }
+
+    /// <summary>
+    /// The timer's tick: changes the wallpaper once the interval since the last change has run out.
+    /// </summary>
+    private void fq(object sender, EventArgs e)
+    {
+        DateTime? next = configuration.GetNextChange();
+        if (next.HasValue && DateTime.Now >= next.Value)
+        {
+            this.ChangeWallpaper(false, false);
+        }
+    }
+
+    /// <summary>
+    /// Takes the controls' values into the settings.
+    /// </summary>
+    private void ReadControls()
+    {
+        configuration.PicturesDirectory = textBox.Text;
+        configuration.WallpaperSelection = radioButton9.Checked ? ImageOrder.Consecutive : ImageOrder.Random;
+        configuration.PicasaSelection = radioButton7.Checked ? ImageOrder.Consecutive : ImageOrder.Random;
+        configuration.Interval = (UpdateInterval)groupBox3.Controls.Cast<RadioButton>().First(button => button.Checked).Tag;
+        configuration.CustomInterval = number;
+        configuration.ScaleWallpaper = checkBox2.Checked;
+        configuration.MinimalResolution = checkBox3.Checked;
+        configuration.MinimalWidth = value1;
+        configuration.MinimalHeight = value2;
+        // An album list that could not be read keeps the albums that were chosen before.
+        if (checkedListBox.Items.Count > 0)
+        {
+            configuration.PicasaAlbums = checkedListBox.CheckedItems.Cast<AlbumListItem>().Select(item => item.GetUrl()).ToList();
+        }
+    }
+
+    private WallpaperSetter CreateWallpaperSetter()
+    {
+        bool picasa = configuration.PicasaAlbums.Count > 0;
+        return new WallpaperSetter(configuration.WallpaperSelection, configuration.PicturesDirectory, configuration.IgnoreFilesList,
+                                   configuration.ScaleWallpaper, configuration.MinimalResolution ? configuration.MinimalWidth : (int?)null,
+                                   configuration.MinimalResolution ? configuration.MinimalHeight : (int?)null,
+                                   picasa ? picasaWebClient : null, picasa ? configuration.PicasaAlbums : null,
+                                   configuration.PicasaSelection);
+    }
+
+    /// <summary>
+    /// Runs one change in backgroundWorker, unless one is running; flag1 tells whether the user
+    /// asked for it.
+    /// </summary>
+    private void ChangeWallpaper(bool waitForNetwork, bool requested)
+    {
+        if (backgroundWorker.IsBusy)
+        {
+            return;
+        }
+        flag1 = requested;
+        wallpaperSetter = this.CreateWallpaperSetter();
+        wallpaperSetter.SetRotationIndex(configuration.RotationIndex);
+        wallpaperSetter.SetAlbumIndex(configuration.AlbumIndex);
+        backgroundWorker.RunWorkerAsync(waitForNetwork);
+    }
+
+    private void ApplyWallpaperWork(object sender, DoWorkEventArgs e)
+    {
+        e.Result = wallpaperSetter.ApplyWallpaper((bool)e.Argument);
+    }
+
+    private void ApplyWallpaperCompleted(object sender, RunWorkerCompletedEventArgs e)
+    {
+        bool applied = e.Error == null && (bool)e.Result;
+        configuration.RotationIndex = wallpaperSetter.GetRotationIndex();
+        configuration.AlbumIndex = wallpaperSetter.GetAlbumIndex();
+        configuration.LastChange = DateTime.Now;
+        if (applied)
+        {
+            configuration.CurrentFile = wallpaperSetter.WasPicasaUsed() ? wallpaperSetter.GetCurrentPhoto().Url
+                                                                         : wallpaperSetter.GetCurrentFile();
+        }
+        configuration.Save();
+        this.ShowCurrentWallpaper();
+        if (!applied && flag1)
+        {
+            MessageBox.Show(this, text8, windowTitle);
+        }
+    }
+
+    private void ShowCurrentWallpaper()
+    {
+        bool saved = File.Exists(Configuration.OriginalFile);
+        label3.Text = configuration.CurrentFile ?? text3;
+        label5.Text = string.Empty;
+        if (saved)
+        {
+            using (Image image = Image.FromFile(Configuration.OriginalFile))
+            {
+                label5.Text = string.Format(text1, image.Width, image.Height);
+            }
+        }
+        DateTime? next = configuration.GetNextChange();
+        label7.Text = next.HasValue ? next.Value.ToString(CultureInfo.CurrentCulture) : text2;
+        button6.Enabled = saved;
+        button7.Enabled = saved;
+    }
+
+    private void ShowCustomInterval()
+    {
+        radioButton5.Text = string.Format(text9, TimeSpan.FromSeconds(number));
+    }
+
+    /// <summary>
+    /// Lists the user's albums, the chosen ones checked; gives back the error when they could not
+    /// be read.
+    /// </summary>
+    private Exception FillAlbums()
+    {
+        checkedListBox.Items.Clear();
+        try
+        {
+            foreach (PicasaWebAlbum album in picasaWebClient.RetrieveAlbums())
+            {
+                checkedListBox.Items.Add(new AlbumListItem(album), configuration.PicasaAlbums.Contains(album.Url));
+            }
+        }
+        catch (Exception exception)
+        {
+            return exception;
+        }
+        return null;
+    }
+
+    private void OkButtonClick(object sender, EventArgs e)
+    {
+        this.ApplyButtonClick(sender, e);
+        this.Close();
+    }
+
+    private void CancelButtonClick(object sender, EventArgs e)
+    {
+        this.Close();
+    }
+
+    private void ApplyButtonClick(object sender, EventArgs e)
+    {
+        this.ReadControls();
+        configuration.Save();
+        this.ShowCurrentWallpaper();
+    }
+
+    private void BrowseButtonClick(object sender, EventArgs e)
+    {
+        folderBrowserDialog.Description = text7;
+        folderBrowserDialog.SelectedPath = textBox.Text;
+        if (folderBrowserDialog.ShowDialog(this) == DialogResult.OK)
+        {
+            textBox.Text = folderBrowserDialog.SelectedPath;
+        }
+    }
+
+    private void CustomIntervalClick(object sender, EventArgs e)
+    {
+        using (var form = new CustomResolutionForm(TimeSpan.FromSeconds(number)))
+        {
+            if (form.ShowDialog(this) == DialogResult.OK)
+            {
+                number = form.GetInterval().TotalSeconds;
+                this.ShowCustomInterval();
+            }
+        }
+    }
+
+    private void ResolutionButtonClick(object sender, EventArgs e)
+    {
+        using (var form = new ResolutionForm(value1, value2))
+        {
+            form.ShowDialog(this);
+            value1 = form.GetMinimalWidth();
+            value2 = form.GetMinimalHeight();
+        }
+    }
+
+    /// <summary>
+    /// Changes the wallpaper with the settings as the controls show them.
+    /// </summary>
+    private void ChangeNowButtonClick(object sender, EventArgs e)
+    {
+        this.ReadControls();
+        this.ChangeWallpaper(false, true);
+    }
+
+    private void RotateLeftButtonClick(object sender, EventArgs e)
+    {
+        this.RotateWallpaper(false);
+    }
+
+    private void RotateRightButtonClick(object sender, EventArgs e)
+    {
+        this.RotateWallpaper(true);
+    }
+
+    private void RotateWallpaper(bool right)
+    {
+        if (wallpaperSetter == null)
+        {
+            wallpaperSetter = this.CreateWallpaperSetter();
+        }
+        wallpaperSetter.ApplyOriginalImage(right);
+        this.ShowCurrentWallpaper();
+    }
+
+    private void IgnoreButtonClick(object sender, EventArgs e)
+    {
+        if (configuration.CurrentFile != null)
+        {
+            configuration.IgnoreFilesList.Add(configuration.CurrentFile);
+        }
+        this.ChangeWallpaper(false, true);
+    }
+
+    /// <summary>
+    /// The editor works on a copy, so Cancel leaves the list as it was.
+    /// </summary>
+    private void IgnoreListButtonClick(object sender, EventArgs e)
+    {
+        var list = new List<string>(configuration.IgnoreFilesList);
+        using (var editor = new ListEditorForm(list))
+        {
+            if (editor.ShowDialog(this) == DialogResult.OK && editor.IsChanged())
+            {
+                configuration.IgnoreFilesList = list;
+                configuration.Save();
+            }
+        }
+    }
+
+    private void SignInButtonClick(object sender, EventArgs e)
+    {
+        using (var form = new LoginBrowserForm(configuration.PicasaLogin, configuration.PicasaPassword))
+        {
+            form.Navigate(picasaWebClient.GetSignInAddress());
+            if (form.ShowDialog(this) == DialogResult.OK)
+            {
+                configuration.PicasaToken = form.GetResult();
+                picasaWebClient.SetToken(configuration.PicasaToken);
+                configuration.Save();
+                this.FillAlbums();
+            }
+        }
+    }
+
+    private void RefreshMenuItemClick(object sender, EventArgs e)
+    {
+        Exception error = this.FillAlbums();
+        if (error != null)
+        {
+            MessageBox.Show(this, string.Format(text6, error.Message), windowTitle);
+        }
+    }
+
+    /// <summary>
+    /// The album under the mouse shows its description.
+    /// </summary>
+    private void AlbumsMouseMove(object sender, MouseEventArgs e)
+    {
+        int index = checkedListBox.IndexFromPoint(e.Location);
+        string description = index >= 0 ? ((AlbumListItem)checkedListBox.Items[index]).GetDescription() : null;
+        if (infoToolTip.GetToolTip(checkedListBox) != (description ?? string.Empty))
+        {
+            infoToolTip.SetToolTip(checkedListBox, description);
+        }
+    }
+
+    /// <summary>
+    /// An error or a refusal leaves the link empty.
+    /// </summary>
+    private void UpdaterVersionCompleted(object sender, GetWallpaperUpdaterVersionNewCompletedEventArgs e)
+    {
+        Version version;
+        if (e.Error == null && !e.Cancelled && Version.TryParse(e.Result, out version) &&
+            version > typeof(WallpaperForm).Assembly.GetName().Version)
+        {
+            linkLabel1.Text = string.Format(text4, version);
+        }
+    }
+
+    private void UpdateLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+    {
+        try
+        {
+            string path = Path.Combine(Path.GetTempPath(), "WallpaperUpdater.exe");
+            File.WriteAllBytes(path, licensingClient.DownloadWallpaperUpdater());
+            Process.Start(path);
+        }
+        catch (Exception exception)
+        {
+            MessageBox.Show(this, string.Format(text5, exception.Message), windowTitle);
+        }
     }
 
     protected override void Dispose(bool disposing)
