@@ -1,0 +1,103 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using Serialization;
+using Xunit;
+using static TestSupport;
+
+public class DialogTests
+{
+    [Fact]
+    public void ChoosingCustomKeepsTheSpanOfOkAndNotTheSpanOfCancel()
+    {
+        SaveSettings(c => { });
+        using (WallpaperForm form = CreateForm())
+        {
+            AnswerDialog<CustomResolutionForm>(dialog =>
+            {
+                Field<NumericUpDown>(dialog, "numericUpDown1").Value = 1;
+                Field<NumericUpDown>(dialog, "numericUpDown2").Value = 2;
+                Field<NumericUpDown>(dialog, "numericUpDown3").Value = 3;
+                Field<NumericUpDown>(dialog, "numericUpDown4").Value = 4;
+                Field<Button>(dialog, "button1").PerformClick();
+            });
+            Field<RadioButton>(form, "radioButton5").PerformClick();
+            AnswerDialog<CustomResolutionForm>(dialog =>
+            {
+                Field<NumericUpDown>(dialog, "numericUpDown1").Value = 9;
+                Field<Button>(dialog, "button2").PerformClick();
+            });
+            Field<RadioButton>(form, "radioButton5").PerformClick();
+            Field<Button>(form, "button3").PerformClick();
+        }
+        Configuration saved = Configuration.Load();
+        Assert.Equal(UpdateInterval.Custom, saved.Interval);
+        Assert.Equal(new TimeSpan(1, 2, 3, 4), TimeSpan.FromSeconds(saved.CustomInterval));
+    }
+
+    [Fact]
+    public void TheMinimalResolutionComesFromTheListOrFromTheScreen()
+    {
+        SaveSettings(c => { });
+        using (WallpaperForm form = CreateForm())
+        {
+            AnswerDialog<ResolutionForm>(dialog =>
+            {
+                Field<CheckBox>(dialog, "checkBox").Checked = false;
+                Field<ComboBox>(dialog, "comboBox").SelectedIndex = 2;
+                dialog.Close();
+            });
+            Field<Button>(form, "button8").PerformClick();
+            Field<CheckBox>(form, "checkBox3").Checked = true;
+            Field<Button>(form, "button3").PerformClick();
+            Configuration saved = Configuration.Load();
+            Assert.True(saved.MinimalResolution);
+            Assert.Equal(new Size(1280, 800), new Size(saved.MinimalWidth, saved.MinimalHeight));
+
+            bool screenChecked = true;
+            int selected = -1;
+            AnswerDialog<ResolutionForm>(dialog =>
+            {
+                screenChecked = Field<CheckBox>(dialog, "checkBox").Checked;
+                selected = Field<ComboBox>(dialog, "comboBox").SelectedIndex;
+                Field<CheckBox>(dialog, "checkBox").Checked = true;
+                dialog.Close();
+            });
+            Field<Button>(form, "button8").PerformClick();
+            Field<Button>(form, "button3").PerformClick();
+            Assert.False(screenChecked);
+            Assert.Equal(2, selected);
+            saved = Configuration.Load();
+            Assert.Equal(SystemInformation.PrimaryMonitorSize, new Size(saved.MinimalWidth, saved.MinimalHeight));
+        }
+    }
+
+    [Fact]
+    public void TheIgnoreListEditorRemovesEntriesAndOnlyOkKeepsTheChange()
+    {
+        SaveSettings(c => c.IgnoreFilesList.AddRange(new[] {"a", "b", "c"}));
+        using (WallpaperForm form = CreateForm())
+        {
+            bool okAtStart = true;
+            AnswerDialog<ListEditorForm>(dialog =>
+            {
+                okAtStart = Field<Button>(dialog, "button1").Enabled;
+                Field<ListBox>(dialog, "listBox").SelectedIndex = 1;
+                Field<Button>(dialog, "button3").PerformClick();
+                Field<Button>(dialog, "button1").PerformClick();
+            });
+            Field<Button>(form, "button10").PerformClick();
+            Assert.False(okAtStart);
+            Assert.Equal(new[] {"a", "c"}, Configuration.Load().IgnoreFilesList);
+
+            AnswerDialog<ListEditorForm>(dialog =>
+            {
+                Field<ToolStripMenuItem>(dialog, "toolStripMenuItem1").PerformClick();
+                Field<Button>(dialog, "button2").PerformClick();
+            });
+            Field<Button>(form, "button10").PerformClick();
+            Assert.Equal(new[] {"a", "c"}, Configuration.Load().IgnoreFilesList);
+            Assert.Equal(new[] {"a", "c"}, Field<Configuration>(form, "configuration").IgnoreFilesList);
+        }
+    }
+}
