@@ -293,7 +293,7 @@ public sealed class WallpaperSetter
                 // Ignored photos are dropped without downloading them.
                 if (ignoreList.Contains(currentPhoto.Url))
                 {
-                    photos.Remove(photo);
+                    this.RemovePhoto(photos, photo);
                     continue;
                 }
                 byte[] image = OnlineServicesClients.PicasaWebClient.DownloadPhoto(currentPhoto.Url);
@@ -312,7 +312,7 @@ public sealed class WallpaperSetter
                         }
                         // The image was rejected, for example as too small, so the next candidate
                         // is tried.
-                        photos.Remove(photo);
+                        this.RemovePhoto(photos, photo);
                     }
                 }
             }
@@ -321,6 +321,19 @@ public sealed class WallpaperSetter
         {
         }
         return false;
+    }
+
+    /// <summary>
+    /// Steps the album index back over the removed photo, as the local rotation does, so the
+    /// photo after it is not skipped.
+    /// </summary>
+    private void RemovePhoto(List<KeyValuePair<string, int>> photos, KeyValuePair<string, int> photo)
+    {
+        photos.Remove(photo);
+        if (ImageOrder.Consecutive == picasaSelection && albumIndex > 0)
+        {
+            albumIndex--;
+        }
     }
 
     private static void SetDesktopWallpaper(string path)

@@ -18,6 +18,7 @@ public class PicasaTests
         albums = NewFolder();
         Picture(Directory.CreateDirectory(Path.Combine(albums, "Holidays")).FullName, "a.jpg", 64, 48);
         Picture(Path.Combine(albums, "Holidays"), "b.jpg", 80, 60);
+        Picture(Path.Combine(albums, "Holidays"), "d.jpg", 80, 60);
         Picture(Directory.CreateDirectory(Path.Combine(albums, "Winter")).FullName, "c.jpg", 40, 30);
         int port = new Uri(address).Port;
         return StartStandIn(port, "picasa_server.py", albums, port.ToString());
@@ -32,11 +33,11 @@ public class PicasaTests
         {
             List<PicasaWebAlbum> list = client.RetrieveAlbums();
             Assert.Equal(new[] {"Holidays", "Winter"}, list.Select(album => album.Title));
-            Assert.Equal(new[] {2, 1}, list.Select(album => album.PhotosNumber));
+            Assert.Equal(new[] {3, 1}, list.Select(album => album.PhotosNumber));
             PicasaWebPhoto photo = client.RetrievePhoto(list[0].Url, 1);
             Assert.Equal(address + "photos/Holidays/b.jpg", photo.Url);
             Assert.Equal(File.ReadAllBytes(Path.Combine(albums, "Holidays", "b.jpg")), PicasaWebClient.DownloadPhoto(photo.Url));
-            Assert.Null(client.RetrievePhoto(list[0].Url, 2));
+            Assert.Null(client.RetrievePhoto(list[0].Url, 3));
             Assert.Null(client.RetrievePhoto(address + "data/feed/api/user/default/albumid/None", 0));
             Assert.Null(PicasaWebClient.DownloadPhoto(address + "photos/Holidays/none.jpg"));
         }
@@ -60,6 +61,7 @@ public class PicasaTests
             Assert.True(setter.ApplyWallpaper(false));
             Assert.True(setter.WasPicasaUsed());
             Assert.Equal(address + "photos/Holidays/b.jpg", setter.GetCurrentPhoto().Url);
+            Assert.Equal(1, setter.GetAlbumIndex());
         }
         finally
         {
