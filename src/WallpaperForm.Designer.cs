@@ -55,6 +55,7 @@ public sealed partial class WallpaperForm
         this.folderBrowserDialog = new FolderBrowserDialog();
         this.backgroundWorker = new BackgroundWorker();
         this.components.Add(this.infoToolTip);
+        this.infoToolTip.ShowAlways = true;
         this.components.Add(this.timer);
         this.tabControl.SuspendLayout();
         this.groupBox1.SuspendLayout();
