@@ -127,7 +127,8 @@ internal static class TestSupport
     }
 
     /// <summary>
-    /// Starts a stand-in server from stubs/ and waits until it listens on the port.
+    /// Starts a stand-in server from stubs/ on a port that nothing else holds, and waits until it
+    /// listens there.
     /// </summary>
     public static Process StartStandIn(int port, string script, params string[] arguments)
     {
@@ -136,6 +137,7 @@ internal static class TestSupport
         {
             root = Path.GetDirectoryName(root.TrimEnd(Path.DirectorySeparatorChar));
         }
+        Assert.False(Listening(port), "port " + port + " is taken");
         var start = new ProcessStartInfo("python3", "\"" + Path.Combine(root, "stubs", script) + "\" " + string.Join(" ", arguments))
         {
             UseShellExecute = false,
@@ -143,21 +145,23 @@ internal static class TestSupport
             RedirectStandardError = true
         };
         Process process = Process.Start(start);
-        Assert.True(PumpUntil(() =>
-        {
-            try
-            {
-                using (new TcpClient("127.0.0.1", port))
-                {
-                    return true;
-                }
-            }
-            catch (SocketException)
-            {
-                return false;
-            }
-        }));
+        Assert.True(PumpUntil(() => Listening(port)));
         return process;
+    }
+
+    private static bool Listening(int port)
+    {
+        try
+        {
+            using (new TcpClient("127.0.0.1", port))
+            {
+                return true;
+            }
+        }
+        catch (SocketException)
+        {
+            return false;
+        }
     }
 
     public static void Stop(Process process)
