@@ -79,11 +79,12 @@ public sealed class WallpaperSetter
 
     /// <summary>
     /// Reuses the unscaled copy saved by the last successful SaveWallpaper, rotated 90 degrees one
-    /// way or the other.
+    /// way or the other. The copy is read into memory, as Image.FromFile would keep the file
+    /// locked while SaveWallpaper writes it again.
     /// </summary>
     public bool ApplyOriginalImage(bool picasa)
     {
-        using (Image image = Image.FromFile(Configuration.OriginalFile))
+        using (Image image = Image.FromStream(new MemoryStream(File.ReadAllBytes(Configuration.OriginalFile))))
         {
             RotateImage(image, picasa);
             if (this.SaveWallpaper(image))
@@ -460,12 +461,18 @@ public sealed class WallpaperSetter
         if (height > size.Height)
         {
             var rect = new Rectangle(0, (int)(height - size.Height) / 2, size.Width, size.Height);
-            bmp = bmp.Clone(rect, bmp.PixelFormat);
+            using (Bitmap full = bmp)
+            {
+                bmp = full.Clone(rect, full.PixelFormat);
+            }
         }
         if (width > size.Width)
         {
             var rect = new Rectangle((int)(width - size.Width) / 2, 0, size.Width, size.Height);
-            bmp = bmp.Clone(rect, bmp.PixelFormat);
+            using (Bitmap full = bmp)
+            {
+                bmp = full.Clone(rect, full.PixelFormat);
+            }
         }
         return bmp;
     }
