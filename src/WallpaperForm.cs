@@ -14,23 +14,23 @@ using OnlineServicesClients;
 public sealed partial class WallpaperForm
     : Form
 {
-    private double number;
-    private int value1;
-    private int value2;
+    private double customInterval;
+    private int minimalWidth;
+    private int minimalHeight;
     private int value3;
-    private bool flag1;
+    private bool changeRequested;
     private bool flag2;
     private bool flag3;
-    private string text1;
+    private string sizeFormat;
     private string windowTitle;
-    private string text2;
-    private string text3;
-    private string text4;
-    private string text5;
-    private string text6;
-    private string text7;
-    private string text8;
-    private string text9;
+    private string nextChangeAtStartupText;
+    private string noWallpaperText;
+    private string updateAvailableFormat;
+    private string updateFailedFormat;
+    private string albumsFailedFormat;
+    private string folderDescriptionText;
+    private string changeFailedText;
+    private string customIntervalFormat;
     private string menuItemText;
     private WallpaperSetter wallpaperSetter;
     /// <summary>
@@ -126,20 +126,21 @@ public sealed partial class WallpaperForm
     {
         windowTitle = LocalizedStrings.WindowTitle;
         menuItemText = LocalizedStrings.RefreshMenuItem;
-        text1 = LocalizedStrings.SizeFormat;
-        text2 = LocalizedStrings.NextChangeAtStartup;
-        text3 = LocalizedStrings.NoWallpaper;
-        text4 = LocalizedStrings.UpdateAvailable;
-        text5 = LocalizedStrings.UpdateFailed;
-        text6 = LocalizedStrings.AlbumsFailed;
-        text7 = LocalizedStrings.FolderDescription;
-        text8 = LocalizedStrings.ChangeFailed;
-        text9 = LocalizedStrings.CustomInterval;
+        sizeFormat = LocalizedStrings.SizeFormat;
+        nextChangeAtStartupText = LocalizedStrings.NextChangeAtStartup;
+        noWallpaperText = LocalizedStrings.NoWallpaper;
+        updateAvailableFormat = LocalizedStrings.UpdateAvailable;
+        updateFailedFormat = LocalizedStrings.UpdateFailed;
+        albumsFailedFormat = LocalizedStrings.AlbumsFailed;
+        folderDescriptionText = LocalizedStrings.FolderDescription;
+        changeFailedText = LocalizedStrings.ChangeFailed;
+        customIntervalFormat = LocalizedStrings.CustomInterval;
     }
 
     /// <summary>
     /// Loads the settings file, when there is one, and shows the settings in the controls. The
-    /// custom span and the minimal size wait in number, value1 and value2 until they are applied.
+    /// custom span and the minimal size wait in customInterval, minimalWidth and minimalHeight
+    /// until they are applied.
     /// </summary>
     private void ft()
     {
@@ -157,12 +158,12 @@ public sealed partial class WallpaperForm
         {
             button.Checked = (UpdateInterval)button.Tag == configuration.Interval;
         }
-        number = configuration.CustomInterval;
+        customInterval = configuration.CustomInterval;
         this.ShowCustomInterval();
         checkBox2.Checked = configuration.ScaleWallpaper;
         checkBox3.Checked = configuration.MinimalResolution;
-        value1 = configuration.MinimalWidth;
-        value2 = configuration.MinimalHeight;
+        minimalWidth = configuration.MinimalWidth;
+        minimalHeight = configuration.MinimalHeight;
         this.FillAlbums();
         this.ShowCurrentWallpaper();
     }
@@ -202,11 +203,11 @@ public sealed partial class WallpaperForm
         configuration.WallpaperSelection = radioButton9.Checked ? ImageOrder.Consecutive : ImageOrder.Random;
         configuration.PicasaSelection = radioButton7.Checked ? ImageOrder.Consecutive : ImageOrder.Random;
         configuration.Interval = (UpdateInterval)groupBox3.Controls.Cast<RadioButton>().First(button => button.Checked).Tag;
-        configuration.CustomInterval = number;
+        configuration.CustomInterval = customInterval;
         configuration.ScaleWallpaper = checkBox2.Checked;
         configuration.MinimalResolution = checkBox3.Checked;
-        configuration.MinimalWidth = value1;
-        configuration.MinimalHeight = value2;
+        configuration.MinimalWidth = minimalWidth;
+        configuration.MinimalHeight = minimalHeight;
         // An album list that could not be read keeps the albums that were chosen before.
         if (checkedListBox.Items.Count > 0)
         {
@@ -225,8 +226,8 @@ public sealed partial class WallpaperForm
     }
 
     /// <summary>
-    /// Runs one change in backgroundWorker, unless one is running; flag1 tells whether the user
-    /// asked for it.
+    /// Runs one change in backgroundWorker, unless one is running; changeRequested tells whether
+    /// the user asked for it.
     /// </summary>
     private void ChangeWallpaper(bool waitForNetwork, bool requested)
     {
@@ -234,7 +235,7 @@ public sealed partial class WallpaperForm
         {
             return;
         }
-        flag1 = requested;
+        changeRequested = requested;
         wallpaperSetter = this.CreateWallpaperSetter();
         wallpaperSetter.SetRotationIndex(configuration.RotationIndex);
         wallpaperSetter.SetAlbumIndex(configuration.AlbumIndex);
@@ -259,33 +260,33 @@ public sealed partial class WallpaperForm
         }
         configuration.Save();
         this.ShowCurrentWallpaper();
-        if (!applied && flag1)
+        if (!applied && changeRequested)
         {
-            MessageBox.Show(this, text8, windowTitle);
+            MessageBox.Show(this, changeFailedText, windowTitle);
         }
     }
 
     private void ShowCurrentWallpaper()
     {
         bool saved = File.Exists(Configuration.OriginalFile);
-        label3.Text = configuration.CurrentFile ?? text3;
+        label3.Text = configuration.CurrentFile ?? noWallpaperText;
         label5.Text = string.Empty;
         if (saved)
         {
             using (Image image = Image.FromFile(Configuration.OriginalFile))
             {
-                label5.Text = string.Format(text1, image.Width, image.Height);
+                label5.Text = string.Format(sizeFormat, image.Width, image.Height);
             }
         }
         DateTime? next = configuration.GetNextChange();
-        label7.Text = next.HasValue ? next.Value.ToString(CultureInfo.CurrentCulture) : text2;
+        label7.Text = next.HasValue ? next.Value.ToString(CultureInfo.CurrentCulture) : nextChangeAtStartupText;
         button6.Enabled = saved;
         button7.Enabled = saved;
     }
 
     private void ShowCustomInterval()
     {
-        radioButton5.Text = string.Format(text9, TimeSpan.FromSeconds(number));
+        radioButton5.Text = string.Format(customIntervalFormat, TimeSpan.FromSeconds(customInterval));
     }
 
     /// <summary>
@@ -329,7 +330,7 @@ public sealed partial class WallpaperForm
 
     private void BrowseButtonClick(object sender, EventArgs e)
     {
-        folderBrowserDialog.Description = text7;
+        folderBrowserDialog.Description = folderDescriptionText;
         folderBrowserDialog.SelectedPath = textBox.Text;
         if (folderBrowserDialog.ShowDialog(this) == DialogResult.OK)
         {
@@ -339,11 +340,11 @@ public sealed partial class WallpaperForm
 
     private void CustomIntervalClick(object sender, EventArgs e)
     {
-        using (var form = new CustomResolutionForm(TimeSpan.FromSeconds(number)))
+        using (var form = new CustomResolutionForm(TimeSpan.FromSeconds(customInterval)))
         {
             if (form.ShowDialog(this) == DialogResult.OK)
             {
-                number = form.GetInterval().TotalSeconds;
+                customInterval = form.GetInterval().TotalSeconds;
                 this.ShowCustomInterval();
             }
         }
@@ -351,11 +352,11 @@ public sealed partial class WallpaperForm
 
     private void ResolutionButtonClick(object sender, EventArgs e)
     {
-        using (var form = new ResolutionForm(value1, value2))
+        using (var form = new ResolutionForm(minimalWidth, minimalHeight))
         {
             form.ShowDialog(this);
-            value1 = form.GetMinimalWidth();
-            value2 = form.GetMinimalHeight();
+            minimalWidth = form.GetMinimalWidth();
+            minimalHeight = form.GetMinimalHeight();
         }
     }
 
@@ -433,7 +434,7 @@ public sealed partial class WallpaperForm
         Exception error = this.FillAlbums();
         if (error != null)
         {
-            MessageBox.Show(this, string.Format(text6, error.Message), windowTitle);
+            MessageBox.Show(this, string.Format(albumsFailedFormat, error.Message), windowTitle);
         }
     }
 
@@ -459,7 +460,7 @@ public sealed partial class WallpaperForm
         if (e.Error == null && !e.Cancelled && Version.TryParse(e.Result, out version) &&
             version > typeof(WallpaperForm).Assembly.GetName().Version)
         {
-            linkLabel1.Text = string.Format(text4, version);
+            linkLabel1.Text = string.Format(updateAvailableFormat, version);
         }
     }
 
@@ -473,7 +474,7 @@ public sealed partial class WallpaperForm
         }
         catch (Exception exception)
         {
-            MessageBox.Show(this, string.Format(text5, exception.Message), windowTitle);
+            MessageBox.Show(this, string.Format(updateFailedFormat, exception.Message), windowTitle);
         }
     }
 
