@@ -31,7 +31,7 @@ public sealed partial class WallpaperForm
     private string folderDescriptionText;
     private string changeFailedText;
     private string customIntervalFormat;
-    private string menuItemText;
+    private string refreshMenuItemText;
     private WallpaperSetter wallpaperSetter;
     /// <summary>
     /// Created up front so the settings object exists before any load or save.
@@ -48,54 +48,54 @@ public sealed partial class WallpaperForm
 
     private IContainer components;
     private FolderBrowserDialog folderBrowserDialog;
-    private Button button1;
-    private Button button2;
-    private Button button3;
-    private Button button4;
-    private TextBox textBox;
-    private Label label1;
-    private LinkLabel linkLabel1;
+    private Button okButton;
+    private Button cancelButton;
+    private Button applyButton;
+    private Button browseButton;
+    private TextBox folderTextBox;
+    private Label folderLabel;
+    private LinkLabel updateLinkLabel;
     private ToolTip toolTip;
     private LinkLabel linkLabel2;
     private BackgroundWorker backgroundWorker;
-    private GroupBox groupBox1;
-    private Button button5;
-    private Button button6;
-    private Button button7;
+    private GroupBox picturesGroupBox;
+    private Button changeNowButton;
+    private Button rotateLeftButton;
+    private Button rotateRightButton;
     private CheckBox checkBox1;
     private TabControl tabControl;
-    private TabPage tabPage1;
-    private TabPage tabPage2;
-    private GroupBox groupBox2;
-    private Label label2;
-    private Label label3;
-    private Label label4;
-    private Label label5;
-    private Label label6;
-    private Label label7;
-    private GroupBox groupBox3;
-    private RadioButton radioButton1;
-    private RadioButton radioButton2;
-    private RadioButton radioButton3;
-    private RadioButton radioButton4;
-    private RadioButton radioButton5;
-    private CheckBox checkBox2;
-    private GroupBox groupBox4;
-    private CheckBox checkBox3;
-    private Button button8;
-    private GroupBox groupBox5;
-    private RadioButton radioButton6;
-    private RadioButton radioButton7;
-    private CheckedListBox checkedListBox;
+    private TabPage localTabPage;
+    private TabPage picasaTabPage;
+    private GroupBox currentWallpaperGroupBox;
+    private Label fileCaptionLabel;
+    private Label fileLabel;
+    private Label sizeCaptionLabel;
+    private Label sizeLabel;
+    private Label nextChangeCaptionLabel;
+    private Label nextChangeLabel;
+    private GroupBox intervalGroupBox;
+    private RadioButton dayRadioButton;
+    private RadioButton weekRadioButton;
+    private RadioButton monthRadioButton;
+    private RadioButton startupRadioButton;
+    private RadioButton customRadioButton;
+    private CheckBox scaleCheckBox;
+    private GroupBox minimalResolutionGroupBox;
+    private CheckBox minimalResolutionCheckBox;
+    private Button resolutionButton;
+    private GroupBox picasaOrderGroupBox;
+    private RadioButton picasaRandomRadioButton;
+    private RadioButton picasaConsecutiveRadioButton;
+    private CheckedListBox albumsListBox;
     private ContextMenuStrip contextMenuStrip;
-    private ToolStripMenuItem menuItem;
-    private RadioButton radioButton8;
-    private Button button9;
-    private Button button10;
-    private Button button11;
+    private ToolStripMenuItem refreshMenuItem;
+    private RadioButton randomRadioButton;
+    private Button ignoreButton;
+    private Button ignoreListButton;
+    private Button signInButton;
     private Button button12;
     private Button button13;
-    private RadioButton radioButton9;
+    private RadioButton consecutiveRadioButton;
     private Button button14;
 
     /// <summary>
@@ -105,7 +105,7 @@ public sealed partial class WallpaperForm
     {
         this.fr();
         this.fz();
-        this.linkLabel1.Text = null;
+        this.updateLinkLabel.Text = null;
         // Starting with empty lists means later code can add to or search them without null
         // checks.
         configuration.IgnoreFilesList = new List<string>();
@@ -116,7 +116,7 @@ public sealed partial class WallpaperForm
         timer.Tick += this.fq;
         this.ft();
         this.lv();
-        menuItem.Text = menuItemText;
+        refreshMenuItem.Text = refreshMenuItemText;
     }
 
     /// <summary>
@@ -125,7 +125,7 @@ public sealed partial class WallpaperForm
     private void fz()
     {
         windowTitle = LocalizedStrings.WindowTitle;
-        menuItemText = LocalizedStrings.RefreshMenuItem;
+        refreshMenuItemText = LocalizedStrings.RefreshMenuItem;
         sizeFormat = LocalizedStrings.SizeFormat;
         nextChangeAtStartupText = LocalizedStrings.NextChangeAtStartup;
         noWallpaperText = LocalizedStrings.NoWallpaper;
@@ -149,19 +149,19 @@ public sealed partial class WallpaperForm
             configuration = Configuration.Load();
         }
         picasaWebClient.SetToken(configuration.PicasaToken);
-        textBox.Text = configuration.PicturesDirectory;
-        radioButton8.Checked = configuration.WallpaperSelection == ImageOrder.Random;
-        radioButton9.Checked = configuration.WallpaperSelection == ImageOrder.Consecutive;
-        radioButton6.Checked = configuration.PicasaSelection == ImageOrder.Random;
-        radioButton7.Checked = configuration.PicasaSelection == ImageOrder.Consecutive;
-        foreach (RadioButton button in groupBox3.Controls)
+        folderTextBox.Text = configuration.PicturesDirectory;
+        randomRadioButton.Checked = configuration.WallpaperSelection == ImageOrder.Random;
+        consecutiveRadioButton.Checked = configuration.WallpaperSelection == ImageOrder.Consecutive;
+        picasaRandomRadioButton.Checked = configuration.PicasaSelection == ImageOrder.Random;
+        picasaConsecutiveRadioButton.Checked = configuration.PicasaSelection == ImageOrder.Consecutive;
+        foreach (RadioButton button in intervalGroupBox.Controls)
         {
             button.Checked = (UpdateInterval)button.Tag == configuration.Interval;
         }
         customInterval = configuration.CustomInterval;
         this.ShowCustomInterval();
-        checkBox2.Checked = configuration.ScaleWallpaper;
-        checkBox3.Checked = configuration.MinimalResolution;
+        scaleCheckBox.Checked = configuration.ScaleWallpaper;
+        minimalResolutionCheckBox.Checked = configuration.MinimalResolution;
         minimalWidth = configuration.MinimalWidth;
         minimalHeight = configuration.MinimalHeight;
         this.FillAlbums();
@@ -199,19 +199,19 @@ public sealed partial class WallpaperForm
     /// </summary>
     private void ReadControls()
     {
-        configuration.PicturesDirectory = textBox.Text;
-        configuration.WallpaperSelection = radioButton9.Checked ? ImageOrder.Consecutive : ImageOrder.Random;
-        configuration.PicasaSelection = radioButton7.Checked ? ImageOrder.Consecutive : ImageOrder.Random;
-        configuration.Interval = (UpdateInterval)groupBox3.Controls.Cast<RadioButton>().First(button => button.Checked).Tag;
+        configuration.PicturesDirectory = folderTextBox.Text;
+        configuration.WallpaperSelection = consecutiveRadioButton.Checked ? ImageOrder.Consecutive : ImageOrder.Random;
+        configuration.PicasaSelection = picasaConsecutiveRadioButton.Checked ? ImageOrder.Consecutive : ImageOrder.Random;
+        configuration.Interval = (UpdateInterval)intervalGroupBox.Controls.Cast<RadioButton>().First(button => button.Checked).Tag;
         configuration.CustomInterval = customInterval;
-        configuration.ScaleWallpaper = checkBox2.Checked;
-        configuration.MinimalResolution = checkBox3.Checked;
+        configuration.ScaleWallpaper = scaleCheckBox.Checked;
+        configuration.MinimalResolution = minimalResolutionCheckBox.Checked;
         configuration.MinimalWidth = minimalWidth;
         configuration.MinimalHeight = minimalHeight;
         // An album list that could not be read keeps the albums that were chosen before.
-        if (checkedListBox.Items.Count > 0)
+        if (albumsListBox.Items.Count > 0)
         {
-            configuration.PicasaAlbums = checkedListBox.CheckedItems.Cast<AlbumListItem>().Select(item => item.GetUrl()).ToList();
+            configuration.PicasaAlbums = albumsListBox.CheckedItems.Cast<AlbumListItem>().Select(item => item.GetUrl()).ToList();
         }
     }
 
@@ -269,24 +269,24 @@ public sealed partial class WallpaperForm
     private void ShowCurrentWallpaper()
     {
         bool saved = File.Exists(Configuration.OriginalFile);
-        label3.Text = configuration.CurrentFile ?? noWallpaperText;
-        label5.Text = string.Empty;
+        fileLabel.Text = configuration.CurrentFile ?? noWallpaperText;
+        sizeLabel.Text = string.Empty;
         if (saved)
         {
             using (Image image = Image.FromFile(Configuration.OriginalFile))
             {
-                label5.Text = string.Format(sizeFormat, image.Width, image.Height);
+                sizeLabel.Text = string.Format(sizeFormat, image.Width, image.Height);
             }
         }
         DateTime? next = configuration.GetNextChange();
-        label7.Text = next.HasValue ? next.Value.ToString(CultureInfo.CurrentCulture) : nextChangeAtStartupText;
-        button6.Enabled = saved;
-        button7.Enabled = saved;
+        nextChangeLabel.Text = next.HasValue ? next.Value.ToString(CultureInfo.CurrentCulture) : nextChangeAtStartupText;
+        rotateLeftButton.Enabled = saved;
+        rotateRightButton.Enabled = saved;
     }
 
     private void ShowCustomInterval()
     {
-        radioButton5.Text = string.Format(customIntervalFormat, TimeSpan.FromSeconds(customInterval));
+        customRadioButton.Text = string.Format(customIntervalFormat, TimeSpan.FromSeconds(customInterval));
     }
 
     /// <summary>
@@ -295,12 +295,12 @@ public sealed partial class WallpaperForm
     /// </summary>
     private Exception FillAlbums()
     {
-        checkedListBox.Items.Clear();
+        albumsListBox.Items.Clear();
         try
         {
             foreach (PicasaWebAlbum album in picasaWebClient.RetrieveAlbums())
             {
-                checkedListBox.Items.Add(new AlbumListItem(album), configuration.PicasaAlbums.Contains(album.Url));
+                albumsListBox.Items.Add(new AlbumListItem(album), configuration.PicasaAlbums.Contains(album.Url));
             }
         }
         catch (Exception exception)
@@ -331,10 +331,10 @@ public sealed partial class WallpaperForm
     private void BrowseButtonClick(object sender, EventArgs e)
     {
         folderBrowserDialog.Description = folderDescriptionText;
-        folderBrowserDialog.SelectedPath = textBox.Text;
+        folderBrowserDialog.SelectedPath = folderTextBox.Text;
         if (folderBrowserDialog.ShowDialog(this) == DialogResult.OK)
         {
-            textBox.Text = folderBrowserDialog.SelectedPath;
+            folderTextBox.Text = folderBrowserDialog.SelectedPath;
         }
     }
 
@@ -443,11 +443,11 @@ public sealed partial class WallpaperForm
     /// </summary>
     private void AlbumsMouseMove(object sender, MouseEventArgs e)
     {
-        int index = checkedListBox.IndexFromPoint(e.Location);
-        string description = index >= 0 ? ((AlbumListItem)checkedListBox.Items[index]).GetDescription() : null;
-        if (infoToolTip.GetToolTip(checkedListBox) != (description ?? string.Empty))
+        int index = albumsListBox.IndexFromPoint(e.Location);
+        string description = index >= 0 ? ((AlbumListItem)albumsListBox.Items[index]).GetDescription() : null;
+        if (infoToolTip.GetToolTip(albumsListBox) != (description ?? string.Empty))
         {
-            infoToolTip.SetToolTip(checkedListBox, description);
+            infoToolTip.SetToolTip(albumsListBox, description);
         }
     }
 
@@ -460,7 +460,7 @@ public sealed partial class WallpaperForm
         if (e.Error == null && !e.Cancelled && Version.TryParse(e.Result, out version) &&
             version > typeof(WallpaperForm).Assembly.GetName().Version)
         {
-            linkLabel1.Text = string.Format(updateAvailableFormat, version);
+            updateLinkLabel.Text = string.Format(updateAvailableFormat, version);
         }
     }
 

@@ -21,14 +21,14 @@ public class DialogTests
                 Field<NumericUpDown>(dialog, "numericUpDown4").Value = 4;
                 Field<Button>(dialog, "button1").PerformClick();
             });
-            Field<RadioButton>(form, "radioButton5").PerformClick();
+            Field<RadioButton>(form, "customRadioButton").PerformClick();
             AnswerDialog<CustomResolutionForm>(dialog =>
             {
                 Field<NumericUpDown>(dialog, "numericUpDown1").Value = 9;
                 Field<Button>(dialog, "button2").PerformClick();
             });
-            Field<RadioButton>(form, "radioButton5").PerformClick();
-            Field<Button>(form, "button3").PerformClick();
+            Field<RadioButton>(form, "customRadioButton").PerformClick();
+            Field<Button>(form, "applyButton").PerformClick();
         }
         Configuration saved = Configuration.Load();
         Assert.Equal(UpdateInterval.Custom, saved.Interval);
@@ -47,9 +47,9 @@ public class DialogTests
                 Field<ComboBox>(dialog, "comboBox").SelectedIndex = 2;
                 dialog.Close();
             });
-            Field<Button>(form, "button8").PerformClick();
-            Field<CheckBox>(form, "checkBox3").Checked = true;
-            Field<Button>(form, "button3").PerformClick();
+            Field<Button>(form, "resolutionButton").PerformClick();
+            Field<CheckBox>(form, "minimalResolutionCheckBox").Checked = true;
+            Field<Button>(form, "applyButton").PerformClick();
             Configuration saved = Configuration.Load();
             Assert.True(saved.MinimalResolution);
             Assert.Equal(new Size(1280, 800), new Size(saved.MinimalWidth, saved.MinimalHeight));
@@ -63,8 +63,8 @@ public class DialogTests
                 Field<CheckBox>(dialog, "checkBox").Checked = true;
                 dialog.Close();
             });
-            Field<Button>(form, "button8").PerformClick();
-            Field<Button>(form, "button3").PerformClick();
+            Field<Button>(form, "resolutionButton").PerformClick();
+            Field<Button>(form, "applyButton").PerformClick();
             Assert.False(screenChecked);
             Assert.Equal(2, selected);
             saved = Configuration.Load();
@@ -86,7 +86,7 @@ public class DialogTests
                 Field<Button>(dialog, "button3").PerformClick();
                 Field<Button>(dialog, "button1").PerformClick();
             });
-            Field<Button>(form, "button10").PerformClick();
+            Field<Button>(form, "ignoreListButton").PerformClick();
             Assert.False(okAtStart);
             Assert.Equal(new[] {"a", "c"}, Configuration.Load().IgnoreFilesList);
 
@@ -95,7 +95,7 @@ public class DialogTests
                 Field<ToolStripMenuItem>(dialog, "toolStripMenuItem1").PerformClick();
                 Field<Button>(dialog, "button2").PerformClick();
             });
-            Field<Button>(form, "button10").PerformClick();
+            Field<Button>(form, "ignoreListButton").PerformClick();
             Assert.Equal(new[] {"a", "c"}, Configuration.Load().IgnoreFilesList);
             Assert.Equal(new[] {"a", "c"}, Field<Configuration>(form, "configuration").IgnoreFilesList);
         }

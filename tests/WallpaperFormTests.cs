@@ -23,9 +23,9 @@ public class WallpaperFormTests
         });
         using (WallpaperForm form = CreateForm())
         {
-            Assert.Equal(folder, Field<TextBox>(form, "textBox").Text);
-            Assert.True(Field<RadioButton>(form, "radioButton2").Checked);
-            Assert.True(Field<RadioButton>(form, "radioButton9").Checked);
+            Assert.Equal(folder, Field<TextBox>(form, "folderTextBox").Text);
+            Assert.True(Field<RadioButton>(form, "weekRadioButton").Checked);
+            Assert.True(Field<RadioButton>(form, "consecutiveRadioButton").Checked);
         }
     }
 
@@ -35,12 +35,12 @@ public class WallpaperFormTests
         SaveSettings(c => { });
         using (WallpaperForm form = CreateForm())
         {
-            Field<TextBox>(form, "textBox").Text = "pictures";
-            Field<RadioButton>(form, "radioButton9").Checked = true;
-            Field<CheckBox>(form, "checkBox2").Checked = true;
-            Field<Button>(form, "button3").PerformClick();
-            Field<TextBox>(form, "textBox").Text = "other";
-            Field<Button>(form, "button2").PerformClick();
+            Field<TextBox>(form, "folderTextBox").Text = "pictures";
+            Field<RadioButton>(form, "consecutiveRadioButton").Checked = true;
+            Field<CheckBox>(form, "scaleCheckBox").Checked = true;
+            Field<Button>(form, "applyButton").PerformClick();
+            Field<TextBox>(form, "folderTextBox").Text = "other";
+            Field<Button>(form, "cancelButton").PerformClick();
         }
         Configuration saved = Configuration.Load();
         Assert.Equal("pictures", saved.PicturesDirectory);
@@ -56,10 +56,10 @@ public class WallpaperFormTests
         SaveSettings(c => c.PicturesDirectory = folder);
         using (WallpaperForm form = CreateForm())
         {
-            Field<Button>(form, "button5").PerformClick();
+            Field<Button>(form, "changeNowButton").PerformClick();
             WaitForChange(form);
-            Assert.Equal(picture, Field<Label>(form, "label3").Text);
-            Assert.Contains("320", Field<Label>(form, "label5").Text);
+            Assert.Equal(picture, Field<Label>(form, "fileLabel").Text);
+            Assert.Contains("320", Field<Label>(form, "sizeLabel").Text);
         }
         Assert.Equal(new Size(320, 200), SizeOf(Configuration.WallpaperFile));
         Assert.Equal(picture, Configuration.Load().CurrentFile);
@@ -73,11 +73,11 @@ public class WallpaperFormTests
         SaveSettings(c => c.PicturesDirectory = folder);
         using (WallpaperForm form = CreateForm())
         {
-            Field<Button>(form, "button5").PerformClick();
+            Field<Button>(form, "changeNowButton").PerformClick();
             WaitForChange(form);
-            Field<Button>(form, "button7").PerformClick();
+            Field<Button>(form, "rotateRightButton").PerformClick();
             Assert.Equal(new Size(200, 320), SizeOf(Configuration.WallpaperFile));
-            Field<Button>(form, "button6").PerformClick();
+            Field<Button>(form, "rotateLeftButton").PerformClick();
             Assert.Equal(new Size(320, 200), SizeOf(Configuration.WallpaperFile));
         }
     }
@@ -128,10 +128,10 @@ public class WallpaperFormTests
         SaveSettings(c => c.PicturesDirectory = folder);
         using (WallpaperForm form = CreateForm())
         {
-            Field<Button>(form, "button5").PerformClick();
+            Field<Button>(form, "changeNowButton").PerformClick();
             WaitForChange(form);
             string ignored = Configuration.Load().CurrentFile;
-            Field<Button>(form, "button9").PerformClick();
+            Field<Button>(form, "ignoreButton").PerformClick();
             WaitForChange(form);
             Assert.Equal(new[] {ignored}, Configuration.Load().IgnoreFilesList);
             Assert.NotEqual(ignored, Configuration.Load().CurrentFile);
@@ -154,10 +154,10 @@ public class WallpaperFormTests
             SaveSettings(c => c.PicturesDirectory = folder);
             using (WallpaperForm form = CreateForm())
             {
-                var list = Field<CheckedListBox>(form, "checkedListBox");
+                var list = Field<CheckedListBox>(form, "albumsListBox");
                 Assert.Equal(2, list.Items.Count);
                 list.SetItemChecked(1, true);
-                Field<Button>(form, "button5").PerformClick();
+                Field<Button>(form, "changeNowButton").PerformClick();
                 WaitForChange(form);
             }
             Configuration saved = Configuration.Load();
@@ -190,7 +190,7 @@ public class WallpaperFormTests
                     (sender, e) => answer = e;
                 Assert.True(PumpUntil(() => answer != null));
                 Assert.IsAssignableFrom<FaultException>(answer.Error);
-                Assert.Equal(string.Empty, Field<LinkLabel>(form, "linkLabel1").Text);
+                Assert.Equal(string.Empty, Field<LinkLabel>(form, "updateLinkLabel").Text);
             }
         }
         finally
