@@ -11,16 +11,16 @@ public sealed class CustomResolutionForm
     : Form
 {
     private IContainer components;
-    private NumericUpDown numericUpDown1;
-    private Label label1;
-    private Label label2;
-    private NumericUpDown numericUpDown2;
-    private Label label3;
-    private NumericUpDown numericUpDown3;
-    private Label label4;
-    private NumericUpDown numericUpDown4;
-    private Button button1;
-    private Button button2;
+    private NumericUpDown daysInput;
+    private Label daysLabel;
+    private Label hoursLabel;
+    private NumericUpDown hoursInput;
+    private Label minutesLabel;
+    private NumericUpDown minutesInput;
+    private Label secondsLabel;
+    private NumericUpDown secondsInput;
+    private Button okButton;
+    private Button cancelButton;
 
     /// <summary>
     /// The inputs are the days, hours, minutes and seconds of the span.
@@ -28,47 +28,47 @@ public sealed class CustomResolutionForm
     public CustomResolutionForm(TimeSpan interval)
     {
         this.InitializeComponent();
-        numericUpDown1.Value = interval.Days;
-        numericUpDown2.Value = interval.Hours;
-        numericUpDown3.Value = interval.Minutes;
-        numericUpDown4.Value = interval.Seconds;
+        daysInput.Value = interval.Days;
+        hoursInput.Value = interval.Hours;
+        minutesInput.Value = interval.Minutes;
+        secondsInput.Value = interval.Seconds;
     }
 
     public TimeSpan GetInterval()
     {
-        return new TimeSpan((int)numericUpDown1.Value, (int)numericUpDown2.Value, (int)numericUpDown3.Value,
-                            (int)numericUpDown4.Value);
+        return new TimeSpan((int)daysInput.Value, (int)hoursInput.Value, (int)minutesInput.Value,
+                            (int)secondsInput.Value);
     }
 
     private void InitializeComponent()
     {
-        this.label1 = new Label();
-        this.numericUpDown1 = new NumericUpDown();
-        this.label2 = new Label();
-        this.numericUpDown2 = new NumericUpDown();
-        this.label3 = new Label();
-        this.numericUpDown3 = new NumericUpDown();
-        this.label4 = new Label();
-        this.numericUpDown4 = new NumericUpDown();
-        this.button1 = new Button();
-        this.button2 = new Button();
+        this.daysLabel = new Label();
+        this.daysInput = new NumericUpDown();
+        this.hoursLabel = new Label();
+        this.hoursInput = new NumericUpDown();
+        this.minutesLabel = new Label();
+        this.minutesInput = new NumericUpDown();
+        this.secondsLabel = new Label();
+        this.secondsInput = new NumericUpDown();
+        this.okButton = new Button();
+        this.cancelButton = new Button();
         this.SuspendLayout();
-        this.AddInput(this.label1, LocalizedStrings.DaysLabel, this.numericUpDown1, 3650, 12);
-        this.AddInput(this.label2, LocalizedStrings.HoursLabel, this.numericUpDown2, 23, 42);
-        this.AddInput(this.label3, LocalizedStrings.MinutesLabel, this.numericUpDown3, 59, 72);
-        this.AddInput(this.label4, LocalizedStrings.SecondsLabel, this.numericUpDown4, 59, 102);
-        this.button1.DialogResult = DialogResult.OK;
-        this.button1.Location = new Point(72, 138);
-        this.button1.Size = new Size(75, 25);
-        this.button1.Text = LocalizedStrings.OkButton;
-        this.button2.DialogResult = DialogResult.Cancel;
-        this.button2.Location = new Point(157, 138);
-        this.button2.Size = new Size(75, 25);
-        this.button2.Text = LocalizedStrings.CancelButton;
-        this.Controls.Add(this.button1);
-        this.Controls.Add(this.button2);
-        this.AcceptButton = this.button1;
-        this.CancelButton = this.button2;
+        this.AddInput(this.daysLabel, LocalizedStrings.DaysLabel, this.daysInput, 3650, 12);
+        this.AddInput(this.hoursLabel, LocalizedStrings.HoursLabel, this.hoursInput, 23, 42);
+        this.AddInput(this.minutesLabel, LocalizedStrings.MinutesLabel, this.minutesInput, 59, 72);
+        this.AddInput(this.secondsLabel, LocalizedStrings.SecondsLabel, this.secondsInput, 59, 102);
+        this.okButton.DialogResult = DialogResult.OK;
+        this.okButton.Location = new Point(72, 138);
+        this.okButton.Size = new Size(75, 25);
+        this.okButton.Text = LocalizedStrings.OkButton;
+        this.cancelButton.DialogResult = DialogResult.Cancel;
+        this.cancelButton.Location = new Point(157, 138);
+        this.cancelButton.Size = new Size(75, 25);
+        this.cancelButton.Text = LocalizedStrings.CancelButton;
+        this.Controls.Add(this.okButton);
+        this.Controls.Add(this.cancelButton);
+        this.AcceptButton = this.okButton;
+        this.CancelButton = this.cancelButton;
         this.ClientSize = new Size(244, 175);
         this.FormBorderStyle = FormBorderStyle.FixedDialog;
         this.MaximizeBox = false;

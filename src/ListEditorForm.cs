@@ -11,13 +11,13 @@ public sealed partial class ListEditorForm
     private List<string> items;
     private BindingSource bindingSource;
     private IContainer components;
-    private Button button1;
-    private Button button2;
+    private Button okButton;
+    private Button cancelButton;
     private ListBox listBox;
-    private Button button3;
+    private Button removeButton;
     private ToolTip toolTip;
     private ContextMenuStrip contextMenuStrip;
-    private ToolStripMenuItem toolStripMenuItem1;
+    private ToolStripMenuItem removeMenuItem;
     private ToolStripMenuItem toolStripMenuItem2;
 
     /// <summary>
@@ -44,7 +44,7 @@ public sealed partial class ListEditorForm
     private void cl(bool value)
     {
         changed = value;
-        button1.Enabled = value;
+        okButton.Enabled = value;
     }
 
     private void RemoveClick(object sender, EventArgs e)
@@ -60,43 +60,43 @@ public sealed partial class ListEditorForm
     {
         this.components = new Container();
         this.listBox = new ListBox();
-        this.button1 = new Button();
-        this.button2 = new Button();
-        this.button3 = new Button();
+        this.okButton = new Button();
+        this.cancelButton = new Button();
+        this.removeButton = new Button();
         this.contextMenuStrip = new ContextMenuStrip(this.components);
-        this.toolStripMenuItem1 = new ToolStripMenuItem();
+        this.removeMenuItem = new ToolStripMenuItem();
         this.contextMenuStrip.SuspendLayout();
         this.SuspendLayout();
-        this.toolStripMenuItem1.Text = LocalizedStrings.RemoveButton;
-        this.toolStripMenuItem1.Click += this.RemoveClick;
-        this.contextMenuStrip.Items.Add(this.toolStripMenuItem1);
+        this.removeMenuItem.Text = LocalizedStrings.RemoveButton;
+        this.removeMenuItem.Click += this.RemoveClick;
+        this.contextMenuStrip.Items.Add(this.removeMenuItem);
         this.listBox.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
         this.listBox.ContextMenuStrip = this.contextMenuStrip;
         this.listBox.HorizontalScrollbar = true;
         this.listBox.Location = new Point(12, 12);
         this.listBox.Size = new Size(460, 300);
-        this.button3.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-        this.button3.Location = new Point(12, 322);
-        this.button3.Size = new Size(75, 25);
-        this.button3.Text = LocalizedStrings.RemoveButton;
-        this.button3.Click += this.RemoveClick;
-        this.button1.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-        this.button1.DialogResult = DialogResult.OK;
-        this.button1.Location = new Point(316, 322);
-        this.button1.Size = new Size(75, 25);
-        this.button1.Text = LocalizedStrings.OkButton;
-        this.button2.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-        this.button2.DialogResult = DialogResult.Cancel;
-        this.button2.Location = new Point(397, 322);
-        this.button2.Size = new Size(75, 25);
-        this.button2.Text = LocalizedStrings.CancelButton;
-        this.AcceptButton = this.button1;
-        this.CancelButton = this.button2;
+        this.removeButton.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+        this.removeButton.Location = new Point(12, 322);
+        this.removeButton.Size = new Size(75, 25);
+        this.removeButton.Text = LocalizedStrings.RemoveButton;
+        this.removeButton.Click += this.RemoveClick;
+        this.okButton.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+        this.okButton.DialogResult = DialogResult.OK;
+        this.okButton.Location = new Point(316, 322);
+        this.okButton.Size = new Size(75, 25);
+        this.okButton.Text = LocalizedStrings.OkButton;
+        this.cancelButton.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+        this.cancelButton.DialogResult = DialogResult.Cancel;
+        this.cancelButton.Location = new Point(397, 322);
+        this.cancelButton.Size = new Size(75, 25);
+        this.cancelButton.Text = LocalizedStrings.CancelButton;
+        this.AcceptButton = this.okButton;
+        this.CancelButton = this.cancelButton;
         this.ClientSize = new Size(484, 359);
         this.Controls.Add(this.listBox);
-        this.Controls.Add(this.button3);
-        this.Controls.Add(this.button1);
-        this.Controls.Add(this.button2);
+        this.Controls.Add(this.removeButton);
+        this.Controls.Add(this.okButton);
+        this.Controls.Add(this.cancelButton);
         this.StartPosition = FormStartPosition.CenterParent;
         this.Text = LocalizedStrings.IgnoreListTitle;
         this.contextMenuStrip.ResumeLayout(false);

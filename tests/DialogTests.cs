@@ -15,17 +15,17 @@ public class DialogTests
         {
             AnswerDialog<CustomResolutionForm>(dialog =>
             {
-                Field<NumericUpDown>(dialog, "numericUpDown1").Value = 1;
-                Field<NumericUpDown>(dialog, "numericUpDown2").Value = 2;
-                Field<NumericUpDown>(dialog, "numericUpDown3").Value = 3;
-                Field<NumericUpDown>(dialog, "numericUpDown4").Value = 4;
-                Field<Button>(dialog, "button1").PerformClick();
+                Field<NumericUpDown>(dialog, "daysInput").Value = 1;
+                Field<NumericUpDown>(dialog, "hoursInput").Value = 2;
+                Field<NumericUpDown>(dialog, "minutesInput").Value = 3;
+                Field<NumericUpDown>(dialog, "secondsInput").Value = 4;
+                Field<Button>(dialog, "okButton").PerformClick();
             });
             Field<RadioButton>(form, "customRadioButton").PerformClick();
             AnswerDialog<CustomResolutionForm>(dialog =>
             {
-                Field<NumericUpDown>(dialog, "numericUpDown1").Value = 9;
-                Field<Button>(dialog, "button2").PerformClick();
+                Field<NumericUpDown>(dialog, "daysInput").Value = 9;
+                Field<Button>(dialog, "cancelButton").PerformClick();
             });
             Field<RadioButton>(form, "customRadioButton").PerformClick();
             Field<Button>(form, "applyButton").PerformClick();
@@ -81,10 +81,10 @@ public class DialogTests
             bool okAtStart = true;
             AnswerDialog<ListEditorForm>(dialog =>
             {
-                okAtStart = Field<Button>(dialog, "button1").Enabled;
+                okAtStart = Field<Button>(dialog, "okButton").Enabled;
                 Field<ListBox>(dialog, "listBox").SelectedIndex = 1;
-                Field<Button>(dialog, "button3").PerformClick();
-                Field<Button>(dialog, "button1").PerformClick();
+                Field<Button>(dialog, "removeButton").PerformClick();
+                Field<Button>(dialog, "okButton").PerformClick();
             });
             Field<Button>(form, "ignoreListButton").PerformClick();
             Assert.False(okAtStart);
@@ -92,8 +92,8 @@ public class DialogTests
 
             AnswerDialog<ListEditorForm>(dialog =>
             {
-                Field<ToolStripMenuItem>(dialog, "toolStripMenuItem1").PerformClick();
-                Field<Button>(dialog, "button2").PerformClick();
+                Field<ToolStripMenuItem>(dialog, "removeMenuItem").PerformClick();
+                Field<Button>(dialog, "cancelButton").PerformClick();
             });
             Field<Button>(form, "ignoreListButton").PerformClick();
             Assert.Equal(new[] {"a", "c"}, Configuration.Load().IgnoreFilesList);
