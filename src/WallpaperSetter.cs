@@ -19,13 +19,13 @@ public sealed class WallpaperSetter
     private readonly int? minimalHeight;
     private int rotationIndex;
 
-    private OnlineServicesClients.PicasaWebClient picasaWebClient;
+    private PicasaWebClient picasaWebClient;
     private readonly List<string> files = new List<string>();
 
     private ImageOrder picasaSelection;
     private List<string> picasaAlbums;
     private int albumIndex;
-    private OnlineServicesClients.PicasaWebPhoto currentPhoto;
+    private PicasaWebPhoto currentPhoto;
     private bool localUsed;
     private bool picasaUsed;
     private readonly List<string> ignoreList;
@@ -46,7 +46,7 @@ public sealed class WallpaperSetter
     private string currentFile;
 
     public WallpaperSetter(ImageOrder wallpaperSelection, string directory, List<string> ignoreList, bool scaleWallpaper, int? minimalWidth, int? minimalHeight,
-        OnlineServicesClients.PicasaWebClient picasaWebClient, List<string> picasaAlbums, ImageOrder picasaSelection)
+        PicasaWebClient picasaWebClient, List<string> picasaAlbums, ImageOrder picasaSelection)
     {
         this.wallpaperSelection = wallpaperSelection;
         this.directory = directory;
@@ -63,9 +63,9 @@ public sealed class WallpaperSetter
     /// Picasa is tried only when a client and at least one album are configured. On any Picasa
     /// failure the local folder is used instead.
     /// </summary>
-    public bool ApplyWallpaper(bool picasa)
+    public bool ApplyWallpaper(bool waitForNetwork)
     {
-        if (picasaWebClient != null && picasaAlbums != null && picasaAlbums.Count > 0 && this.ApplyPicasaWallpaper(picasa))
+        if (picasaWebClient != null && picasaAlbums != null && picasaAlbums.Count > 0 && this.ApplyPicasaWallpaper(waitForNetwork))
         {
             picasaUsed = true;
             return true;
@@ -82,11 +82,11 @@ public sealed class WallpaperSetter
     /// way or the other. The copy is read into memory, as Image.FromFile would keep the file
     /// locked while SaveWallpaper writes it again.
     /// </summary>
-    public bool ApplyOriginalImage(bool picasa)
+    public bool ApplyOriginalImage(bool right)
     {
         using (Image image = Image.FromStream(new MemoryStream(File.ReadAllBytes(Configuration.OriginalFile))))
         {
-            RotateImage(image, picasa);
+            RotateImage(image, right);
             if (this.SaveWallpaper(image))
             {
                 SetDesktopWallpaper(Configuration.WallpaperFile);
@@ -111,9 +111,9 @@ public sealed class WallpaperSetter
             return false;
         }
         string extension = Path.GetExtension(fileName).Substring(1);
-        foreach (string exten in imageExtensions)
+        foreach (string imageExtension in imageExtensions)
         {
-            if (extension.Equals(exten, StringComparison.InvariantCultureIgnoreCase))
+            if (extension.Equals(imageExtension, StringComparison.InvariantCultureIgnoreCase))
             {
                 return true;
             }
@@ -146,7 +146,7 @@ public sealed class WallpaperSetter
         albumIndex = value;
     }
 
-    public OnlineServicesClients.PicasaWebPhoto GetCurrentPhoto()
+    public PicasaWebPhoto GetCurrentPhoto()
     {
         return currentPhoto;
     }
@@ -167,7 +167,7 @@ public sealed class WallpaperSetter
     private bool WaitForInternetConnection()
     {
         int attempt = 0;
-        while (!OnlineServicesClients.InternetManager.CheckInternetConnection())
+        while (!InternetManager.CheckInternetConnection())
         {
             if (++attempt >= 4)
             {
@@ -202,7 +202,7 @@ public sealed class WallpaperSetter
                 }
                 currentFile = files[rotationIndex];
                 // Advances and wraps to 0 after the last file.
-                rotationIndex = rotationIndex < files.Count - 1 ? ++rotationIndex : 0;
+                rotationIndex = rotationIndex < files.Count - 1 ? rotationIndex + 1 : 0;
             }
             if (!string.IsNullOrEmpty(currentFile))
             {
@@ -282,7 +282,7 @@ public sealed class WallpaperSetter
                         albumIndex = photos.Count - 1;
                     }
                     photo = photos[albumIndex];
-                    albumIndex = albumIndex < photos.Count - 1 ? ++albumIndex : 0;
+                    albumIndex = albumIndex < photos.Count - 1 ? albumIndex + 1 : 0;
                 }
                 currentPhoto = picasaWebClient.RetrievePhoto(photo.Key, photo.Value);
                 // A failed lookup or download ends the whole Picasa attempt so the caller falls
@@ -297,7 +297,7 @@ public sealed class WallpaperSetter
                     this.RemovePhoto(photos, photo);
                     continue;
                 }
-                byte[] image = OnlineServicesClients.PicasaWebClient.DownloadPhoto(currentPhoto.Url);
+                byte[] image = PicasaWebClient.DownloadPhoto(currentPhoto.Url);
                 if (image == null)
                 {
                     return false;
@@ -339,13 +339,11 @@ public sealed class WallpaperSetter
 
     private static void SetDesktopWallpaper(string path)
     {
-        uint SPI_SETDESKWALLPAPER = 20;
-        uint UI_PARAM = 0;
-        string fpath = path;
+        const uint SPI_SETDESKWALLPAPER = 20;
         // SPIF_UPDATEINIFILE | SPIF_SENDWININICHANGE: the setting is saved to the user profile,
         // and running programs are notified.
-        uint flags = (0x01 | 0x02);
-        bool r = NativeMethods.SystemParametersInfo(SPI_SETDESKWALLPAPER, UI_PARAM, fpath, flags);
+        const uint flags = 0x01 | 0x02;
+        NativeMethods.SystemParametersInfo(SPI_SETDESKWALLPAPER, 0, path, flags);
     }
 
     /// <summary>
@@ -395,14 +393,10 @@ public sealed class WallpaperSetter
         {
             // The size limit applies only when both minimums are set. Either dimension below its
             // minimum rejects the image.
-            int? minimalWidth = this.minimalWidth;
-            if (minimalWidth.HasValue)
+            if (minimalWidth.HasValue && minimalHeight.HasValue &&
+                (image.Width < minimalWidth.Value || image.Height < minimalHeight.Value))
             {
-                int? minimalHeight = this.minimalHeight;
-                if (minimalHeight.HasValue && ((image.Width < minimalWidth.Value) || (image.Height < minimalHeight.Value)))
-                {
-                    return false;
-                }
+                return false;
             }
             // The unscaled original is saved first so ApplyOriginalImage can work from it later.
             image.Save(Configuration.OriginalFile, System.Drawing.Imaging.ImageFormat.Bmp);
@@ -477,9 +471,9 @@ public sealed class WallpaperSetter
         return bmp;
     }
 
-    private static void RotateImage(Image image, bool rotate)
+    private static void RotateImage(Image image, bool right)
     {
-        if (rotate)
+        if (right)
         {
             image.RotateFlip(System.Drawing.RotateFlipType.Rotate90FlipNone);
         }
