@@ -5,7 +5,7 @@ using System.Windows.Forms;
 public sealed partial class WallpaperForm
 {
     /// <summary>
-    /// Creates and lays out the controls that the jobs use and wires their handlers.
+    /// Creates and lays out the window's controls and wires their handlers.
     /// </summary>
     private void fr()
     {
